@@ -3,7 +3,6 @@ using Doozy.Engine.UI;
 using Doozy.Engine.UI.Animation;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Doozy.Engine.UI;
 

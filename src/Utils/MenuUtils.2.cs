@@ -7,6 +7,20 @@ namespace Doozy.Engine.Utils
     /// </summary>
     public abstract partial class MenuUtils
     {
+        public const int DefaultComponentMenuOrder = 0;
+
+        /// <summary>
+        /// The root of the create-menu paths, under Unity's GameObject menu.
+        /// </summary>
+        public const string GameObjectCreateMenuPath_Doozy = "GameObject/Doozy/";
+
+        /// <summary>
+        /// Group base orders of the node menus, far enough apart for each group's nodes to sort
+        /// inside its own block.
+        /// </summary>
+        public const int FrameworkNodesCreateNodeMenu_Order = 100;
+        public const int ApplicationNodesCreateNodeMenu_Order = 200;
+
         public const string UIButtonListener_Manual =
             "https://docs.example/wiki/spaces/DUI4/pages/86540290/UIButton+Listener";
 
