@@ -20,6 +20,12 @@ namespace Tests
         public static void Method(IntPtr klass, int token, Il2CppMethodBody body) =>
             IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, token), body);
 
+        /// <summary>
+        /// A field of a native object, as the game's code reads and writes it.
+        /// </summary>
+        public static ref T Field<T>(IntPtr obj, IntPtr klass, string field) where T : unmanaged =>
+            ref *(T*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, field)));
+
         public static void Static<T>(IntPtr klass, string field, T value) where T : unmanaged =>
             IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(klass, field), &value);
 
