@@ -8,9 +8,6 @@ namespace Il2CppInterop.Common.Attributes
     {
         public CallerCountAttribute(int count)
         {
-            Count = count;
         }
-
-        public int Count { get; }
     }
 }

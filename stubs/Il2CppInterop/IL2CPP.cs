@@ -11,12 +11,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime
 {
-    /// <summary>
-    /// A native method body: the instance pointer (zero for a static method) and the argument
-    /// array, as il2cpp_runtime_invoke receives them; it returns the native result.
-    /// </summary>
-    public unsafe delegate IntPtr Il2CppMethodBody(IntPtr obj, void** args);
-
     public static unsafe class IL2CPP
     {
         private const int ObjectHeaderSize = 16;
@@ -46,25 +40,25 @@ namespace Il2CppInterop.Runtime
 
         private static IntPtr NewHandle() => (IntPtr)NativeMemory.AllocZeroed(FieldSlotSize);
 
-        private static IntPtr GetClass(string key, string managedName)
+        /// <summary>
+        /// One handle per class, found by the full name of its managed wrapper.
+        /// </summary>
+        private static IntPtr GetClass(string managedName)
         {
-            lock (Classes)
+            if (!ClassesByName.TryGetValue(managedName, out IntPtr handle))
             {
-                if (!ClassesByName.TryGetValue(key, out IntPtr handle))
-                {
-                    handle = NewHandle();
-                    ClassesByName[key] = handle;
-                    Classes[handle] = new NativeClass { ManagedName = managedName };
-                }
-                return handle;
+                handle = NewHandle();
+                ClassesByName[managedName] = handle;
+                Classes[handle] = new NativeClass { ManagedName = managedName };
             }
+            return handle;
         }
 
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string klass) =>
-            GetClass(namespaze + "." + klass, string.IsNullOrEmpty(namespaze) ? klass : namespaze + "." + klass);
+            GetClass(string.IsNullOrEmpty(namespaze) ? klass : namespaze + "." + klass);
 
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName) =>
-            GetClass(enclosingType + "/" + nestedTypeName, Classes[enclosingType].ManagedName + "+" + nestedTypeName);
+            GetClass(Classes[enclosingType].ManagedName + "+" + nestedTypeName);
 
         public static void il2cpp_runtime_class_init(IntPtr klass)
         {
@@ -76,32 +70,29 @@ namespace Il2CppInterop.Runtime
         /// </summary>
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
         {
-            lock (Classes)
+            NativeClass nativeClass = Classes[clazz];
+            if (nativeClass.Fields.TryGetValue(fieldName, out IntPtr handle)) return handle;
+
+            PropertyInfo property = AppDomain.CurrentDomain.GetAssemblies()
+                .Select(assembly => assembly.GetType(nativeClass.ManagedName))
+                .FirstOrDefault(type => type != null)?
+                .GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance)
+                .FirstOrDefault(p => p.Name == fieldName);
+            Type fieldType = property?.PropertyType ?? typeof(IntPtr);
+            var field = new NativeField
             {
-                NativeClass nativeClass = Classes[clazz];
-                if (nativeClass.Fields.TryGetValue(fieldName, out IntPtr handle)) return handle;
+                IsReference = !fieldType.IsValueType,
+                Size = fieldType.IsValueType ? RuntimeHelpers.SizeOf(fieldType.TypeHandle) : IntPtr.Size
+            };
+            if (property?.GetMethod?.IsStatic == true)
+                field.StaticStorage = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(field.Size, FieldSlotSize));
+            else
+                field.Offset = (uint)(ObjectHeaderSize + FieldSlotSize * nativeClass.InstanceFieldCount++);
 
-                PropertyInfo property = AppDomain.CurrentDomain.GetAssemblies()
-                    .Select(assembly => assembly.GetType(nativeClass.ManagedName))
-                    .FirstOrDefault(type => type != null)?
-                    .GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance)
-                    .FirstOrDefault(p => p.Name == fieldName);
-                Type fieldType = property?.PropertyType ?? typeof(IntPtr);
-                var field = new NativeField
-                {
-                    IsReference = !fieldType.IsValueType,
-                    Size = fieldType.IsValueType ? RuntimeHelpers.SizeOf(fieldType.TypeHandle) : IntPtr.Size
-                };
-                if (property?.GetMethod?.IsStatic == true)
-                    field.StaticStorage = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(field.Size, FieldSlotSize));
-                else
-                    field.Offset = (uint)(ObjectHeaderSize + FieldSlotSize * nativeClass.InstanceFieldCount++);
-
-                handle = NewHandle();
-                Fields[handle] = field;
-                nativeClass.Fields[fieldName] = handle;
-                return handle;
-            }
+            handle = NewHandle();
+            Fields[handle] = field;
+            nativeClass.Fields[fieldName] = handle;
+            return handle;
         }
 
         public static uint il2cpp_field_get_offset(IntPtr field) => Fields[field].Offset;
@@ -124,9 +115,7 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_object_new(IntPtr klass)
         {
-            int fieldCount;
-            lock (Classes) fieldCount = Classes[klass].InstanceFieldCount;
-            var obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(ObjectHeaderSize + FieldSlotSize * fieldCount));
+            var obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(ObjectHeaderSize + FieldSlotSize * Classes[klass].InstanceFieldCount));
             *(IntPtr*)obj = klass;
             return obj;
         }
@@ -157,13 +146,10 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
         {
-            lock (Classes)
-            {
-                NativeClass nativeClass = Classes[clazz];
-                if (!nativeClass.Methods.TryGetValue(token, out IntPtr handle))
-                    nativeClass.Methods[token] = handle = NewHandle();
-                return handle;
-            }
+            NativeClass nativeClass = Classes[clazz];
+            if (!nativeClass.Methods.TryGetValue(token, out IntPtr handle))
+                nativeClass.Methods[token] = handle = NewHandle();
+            return handle;
         }
 
         /// <summary>
@@ -172,7 +158,7 @@ namespace Il2CppInterop.Runtime
         /// </summary>
         public static void SetMethodBody(IntPtr method, Il2CppMethodBody body)
         {
-            lock (MethodBodies) MethodBodies[method] = body;
+            MethodBodies[method] = body;
         }
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
@@ -180,9 +166,7 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
             exc = IntPtr.Zero;
-            Il2CppMethodBody body;
-            lock (MethodBodies) MethodBodies.TryGetValue(method, out body);
-            if (body == null) return IntPtr.Zero;
+            if (!MethodBodies.TryGetValue(method, out Il2CppMethodBody body)) return IntPtr.Zero;
             try
             {
                 return body(obj, param);
@@ -190,7 +174,7 @@ namespace Il2CppInterop.Runtime
             catch (Exception exception)
             {
                 exc = il2cpp_object_new(GetIl2CppClass("mscorlib.dll", "System", "Exception"));
-                lock (ThrownExceptions) ThrownExceptions[exc] = exception;
+                ThrownExceptions[exc] = exception;
                 return IntPtr.Zero;
             }
         }
