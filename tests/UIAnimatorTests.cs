@@ -209,7 +209,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ResetCanvasGroupRestoresFullAlphaOnlyWhereAGroupExists()
+        public void ResetCanvasGroupRestoresFullAlphaOnlyOnResetWhereAGroupExists()
         {
             var panel = Panel();
             UIAnimator.ResetCanvasGroup(panel, true, true);
@@ -218,6 +218,8 @@ namespace Tests
             var canvasGroup = panel.gameObject.AddComponent<CanvasGroup>();
             canvasGroup.alpha = 0.25f;
             UIAnimator.ResetCanvasGroup(panel);
+            Assert.Equal(0.25f, canvasGroup.alpha);
+            UIAnimator.ResetCanvasGroup(panel, true);
             Assert.Equal(1f, canvasGroup.alpha);
         }
 

@@ -745,10 +745,8 @@ namespace Doozy.Engine.UI.Animation
             CanvasGroup canvasGroup = target.gameObject.GetComponent<CanvasGroup>();
             if (canvasGroup == null) return;
 
-            canvasGroup.alpha = 1f;
-
             if (!reset) return;
-            // Alpha always ends at 1. With reset and simulateChange both set, it is written as
+            // With reset, alpha always ends at 1. With simulateChange also set, it is written as
             // 0.999 first, so within this call the value actually changes and is not just
             // reassigned the same 1.
             if (simulateChange) canvasGroup.alpha = 0.999f;
