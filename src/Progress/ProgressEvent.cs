@@ -1,6 +1,4 @@
 #nullable enable 
-using Doozy.Engine.Progress;
-
 using Il2CppInterop.Common.Attributes; 
 
 namespace Doozy.Engine.Progress;
@@ -12,10 +10,9 @@ public class ProgressEvent : UnityEngine.Events.UnityEvent<float>
     public unsafe ProgressEvent() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ProgressEvent>.NativeClassPtr))
     {
         nint exc;
-        void** __args = null;
         // The native constructor takes no arguments and runs after the object is allocated and
         // wrapped.
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

@@ -1,6 +1,4 @@
 #nullable enable 
-using Doozy.Engine.SceneManagement;
-
 using Il2CppInterop.Common.Attributes; 
 
 namespace Doozy.Engine.SceneManagement;
@@ -12,10 +10,9 @@ public class SceneUnloadedEvent : UnityEngine.Events.UnityEvent<UnityEngine.Scen
     public unsafe SceneUnloadedEvent() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SceneUnloadedEvent>.NativeClassPtr))
     {
         nint exc;
-        void** __args = null;
         // Allocation alone does not run the native constructor, so it is run here on the new
         // object with a null argument array.
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // A native exception comes back through exc and is rethrown here.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -48,11 +48,11 @@ public class ColorTargetRawImage : ThemeTarget
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// A null theme is passed as a zero pointer; no managed null check is made here.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(theme);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(theme);
 		// The method is resolved on the object's native class, so a native override of
 		// UpdateTarget runs instead of this class's slot.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateTarget_Public_Virtual_Void_ThemeData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateTarget_Public_Virtual_Void_ThemeData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -77,7 +77,7 @@ public class ColorTargetRawImage : ThemeTarget
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ColorTargetRawImage()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr))
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr))
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -87,19 +87,19 @@ public class ColorTargetRawImage : ThemeTarget
 	{
 		// The class pointer must be set before any field or method lookup below, since each lookup
 		// reads it.
-		Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr = IL2CPP.GetIl2CppClass("SydeRen.dll", "Doozy.Engine.Themes", "ColorTargetRawImage");
+		Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr = IL2CPP.GetIl2CppClass("SydeRen.dll", "Doozy.Engine.Themes", "ColorTargetRawImage");
 		// Runs the native static initializer before any field or method of the class is used.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr);
-		NativeFieldInfoPtr_Image = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr, "Image");
-		NativeFieldInfoPtr_OverrideAlpha = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr, "OverrideAlpha");
-		NativeFieldInfoPtr_Alpha = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr, "Alpha");
-		NativeFieldInfoPtr_m_previousAlphaValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr, "m_previousAlphaValue");
-		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr, 100665079);
-		NativeMethodInfoPtr_UpdateTarget_Public_Virtual_Void_ThemeData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr, 100665080);
-		NativeMethodInfoPtr_SetAlpha_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr, 100665081);
-		NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr, 100665082);
-		NativeMethodInfoPtr_UpdateReference_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr, 100665083);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Doozy.Engine.Themes.ColorTargetRawImage>.NativeClassPtr, 100665084);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr);
+		NativeFieldInfoPtr_Image = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr, "Image");
+		NativeFieldInfoPtr_OverrideAlpha = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr, "OverrideAlpha");
+		NativeFieldInfoPtr_Alpha = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr, "Alpha");
+		NativeFieldInfoPtr_m_previousAlphaValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr, "m_previousAlphaValue");
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr, 100665079);
+		NativeMethodInfoPtr_UpdateTarget_Public_Virtual_Void_ThemeData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr, 100665080);
+		NativeMethodInfoPtr_SetAlpha_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr, 100665081);
+		NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr, 100665082);
+		NativeMethodInfoPtr_UpdateReference_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr, 100665083);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColorTargetRawImage>.NativeClassPtr, 100665084);
 	}
 
 	/// <summary>
@@ -110,31 +110,29 @@ public class ColorTargetRawImage : ThemeTarget
 	{
 	}
 
-	public unsafe global::UnityEngine.UI.RawImage Image
+	public unsafe UnityEngine.UI.RawImage Image
 	{
 		get
 		{
 			// The field offset is read from the runtime each time rather than fixed, so it follows
 			// the native layout.
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Image));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
-			global::UnityEngine.UI.RawImage result;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Image));
+			IntPtr imagePointer = *(IntPtr*)fieldAddress;
 			// A zero pointer maps to null instead of a wrapper around nothing.
-			if (!(intPtr == IntPtr.Zero))
+			if (imagePointer != IntPtr.Zero)
 			{
 				// Each read builds a new wrapper, so two reads need not be the same managed
 				// object.
-				result = new global::UnityEngine.UI.RawImage(intPtr);
-				return result;
+				return new UnityEngine.UI.RawImage(imagePointer);
 			}
 			return null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the runtime's write barrier so the native garbage collector sees the
 			// new reference; a raw pointer write could let it miss the reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Image)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Image)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -142,12 +140,12 @@ public class ColorTargetRawImage : ThemeTarget
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OverrideAlpha));
-			return *(bool*)(void*)pointer;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OverrideAlpha));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OverrideAlpha)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OverrideAlpha)) = value;
 		}
 	}
 
@@ -155,12 +153,12 @@ public class ColorTargetRawImage : ThemeTarget
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Alpha));
-			return *(float*)(void*)pointer;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Alpha));
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Alpha)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Alpha)) = value;
 		}
 	}
 
@@ -168,12 +166,12 @@ public class ColorTargetRawImage : ThemeTarget
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_previousAlphaValue));
-			return *(float*)(void*)pointer;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_previousAlphaValue));
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_previousAlphaValue)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_previousAlphaValue)) = value;
 		}
 	}
 }

@@ -17,11 +17,11 @@ public class TouchInfoEvent : UnityEvent<TouchInfo>
 	public unsafe TouchInfoEvent()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TouchInfoEvent>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		// Runs the native constructor on the object allocated above; any native exception comes
-		// back through intPtr.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// back through exc.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static TouchInfoEvent()

@@ -1,5 +1,4 @@
 using System;
-using Doozy.Engine.UI;
 using Doozy.Engine.UI.Animation;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -41,13 +40,13 @@ public class UIPopupMessage : Message
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationType);
-            return *(AnimationType*)(void*)fieldAddress;
+            return *(AnimationType*)fieldAddress;
         }
         set
         {
             // AnimationType is stored inline as a value, so a direct write needs no barrier.
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(AnimationType*)(void*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationType)) = value;
+            *(AnimationType*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationType)) = value;
         }
     }
 

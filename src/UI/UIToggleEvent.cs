@@ -18,9 +18,7 @@ namespace Doozy.Engine.UI
             // constructor must still run here.
             unsafe
             {
-                System.IntPtr ret;
-                void** inputPtrArray = null;
-                ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)inputPtrArray, out var exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 // Rethrows an exception from the native constructor as a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }

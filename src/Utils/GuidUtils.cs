@@ -31,18 +31,18 @@ public abstract class GuidUtils : Object
         MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe Guid SerializedGuidToGuid(Il2CppStructArray<byte> serializedGuid)
     {
-        var intPtr = (nint)0;
+        nint exc;
         // One-slot argument array for il2cpp_runtime_invoke, holding the native pointer of the
         // byte array.
-        var ptr = stackalloc nint[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(serializedGuid);
+        var args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(serializedGuid);
         // Null instance pointer because the method is static.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializedGuidToGuid_Public_Static_Guid_Il2CppStructArray_1_Byte_0,
-            (nint)0, (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        var boxedGuid = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializedGuidToGuid_Public_Static_Guid_Il2CppStructArray_1_Byte_0,
+            0, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed Guid, so it must be unboxed and copied out; this only
         // runs after the exception check, so a native failure never reaches the unbox.
-        return *(Guid*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(Guid*)IL2CPP.il2cpp_object_unbox(boxedGuid);
     }
 
     static GuidUtils()

@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using System;
-using Doozy.Engine.Utils.ColorModels;
 
 namespace Doozy.Engine.Utils.ColorModels;
 
@@ -40,54 +39,54 @@ public class XYZ : Il2CppSystem.Object
 	{
 		// Throws if this wrapper's native pointer is zero, so a collected or unset object fails
 		// here instead of inside native code.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
 		// Copy takes no arguments, so the argument array is null; the native object pointer is
 		// passed as the instance.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_XYZ_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_XYZ_0, Pointer, null, out ex);
 		// A managed exception thrown in native code comes back through ex and is rethrown here,
 		// before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// A zero result maps to null; otherwise the returned native object is wrapped in a new
 		// managed XYZ, distinct from this one.
-		return (intPtr == IntPtr.Zero) ? null : new XYZ(intPtr);
+		return (result == IntPtr.Zero) ? null : new XYZ(result);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 345283, XrefRangeEnd = 345284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe RGB ToRGB()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToRGB_Public_RGB_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToRGB_Public_RGB_0, Pointer, null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// Wraps the native result as RGB; null when native code returns no object.
-		return (intPtr == IntPtr.Zero) ? null : new RGB(intPtr);
+		return (result == IntPtr.Zero) ? null : new RGB(result);
 	}
 
 	[CallerCount(0)]
 	public unsafe XYZ Validate()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
 		// Validate returns an XYZ object; whether it is this instance or a new one is decided in
 		// native code, and the wrapper is always a new managed object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_XYZ_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_XYZ_0, Pointer, null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		return (intPtr == IntPtr.Zero) ? null : new XYZ(intPtr);
+		return (result == IntPtr.Zero) ? null : new XYZ(result);
 	}
 
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 345287, RefRangeEnd = 345290, XrefRangeStart = 345284, XrefRangeEnd = 345287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe UnityEngine.Vector3 Factorize()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Factorize_Public_Vector3_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Factorize_Public_Vector3_0, Pointer, null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The native call returns a boxed Vector3; unboxing yields a pointer to its payload, which
 		// is copied out here. A zero pointer from the call is not checked before unboxing.
-		return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	static XYZ()
@@ -131,11 +130,11 @@ public class XYZ : Il2CppSystem.Object
 		{
 			// Reads the float at the field's offset inside the native object, looked up on every
 			// access. Getter and setter both throw on a zero object pointer.
-			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_x));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_x));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_x)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_x)) = value;
 		}
 	}
 
@@ -143,11 +142,11 @@ public class XYZ : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_y));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_y));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_y)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_y)) = value;
 		}
 	}
 
@@ -155,11 +154,11 @@ public class XYZ : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_z));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_z));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_z)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_z)) = value;
 		}
 	}
 
@@ -183,7 +182,7 @@ public class XYZ : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XYZ.X>.NativeClassPtr))
 		{
 			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -257,7 +256,7 @@ public class XYZ : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XYZ.Y>.NativeClassPtr))
 		{
 			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -323,7 +322,7 @@ public class XYZ : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XYZ.Z>.NativeClassPtr))
 		{
 			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
