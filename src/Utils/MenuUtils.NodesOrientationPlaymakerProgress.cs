@@ -17,14 +17,14 @@ namespace Doozy.Engine.Utils
                 // The local must be pointer-sized because the native field holds a string
                 // reference, not the characters. il2cpp_field_static_get_value copies the raw
                 // field bytes into this slot, so a smaller local would be overrun.
-                IntPtr num;
+                IntPtr stringPointer;
                 // The handle passed here must belong to this exact field. A handle for a field of
                 // another type would copy a different number of bytes into the local.
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_UINode_YouTube, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_UINode_YouTube, &stringPointer);
                 // The conversion builds a new managed string from the native one on every read.
                 // Repeated reads allocate each time, and editing the returned string does not
                 // change the native field.
-                return IL2CPP.Il2CppStringToManaged(num);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -39,9 +39,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_UnloadSceneNode_CreateNodeMenu_Name, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_UnloadSceneNode_CreateNodeMenu_Name, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -62,7 +62,7 @@ namespace Doozy.Engine.Utils
                 int result;
                 // The value is copied by content, since ints are stored inline in static storage.
                 // No string conversion is needed, unlike the text properties.
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_UnloadSceneNode_CreateNodeMenu_Order, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_UnloadSceneNode_CreateNodeMenu_Order, &result);
                 return result;
             }
         }
@@ -71,9 +71,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_UnloadSceneNode_Manual, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_UnloadSceneNode_Manual, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -85,9 +85,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_UnloadSceneNode_YouTube, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_UnloadSceneNode_YouTube, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -99,9 +99,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_WaitNode_CreateNodeMenu_Name, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_WaitNode_CreateNodeMenu_Name, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -114,7 +114,7 @@ namespace Doozy.Engine.Utils
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_WaitNode_CreateNodeMenu_Order, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_WaitNode_CreateNodeMenu_Order, &result);
                 return result;
             }
         }
@@ -123,9 +123,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_WaitNode_Manual, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_WaitNode_Manual, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -137,9 +137,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_WaitNode_YouTube, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_WaitNode_YouTube, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -156,11 +156,11 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
+                IntPtr stringPointer;
                 // The local receives the stored reference, and only the following conversion turns
                 // it into readable text.
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Orientation_AddComponentMenu_Path, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Orientation_AddComponentMenu_Path, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -174,9 +174,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Orientation_MenuItem_Path, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Orientation_MenuItem_Path, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -188,9 +188,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_GameObject_Name, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_GameObject_Name, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -202,9 +202,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_AddComponentMenu_MenuName, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_AddComponentMenu_MenuName, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -223,7 +223,7 @@ namespace Doozy.Engine.Utils
                 int result;
                 // Four bytes are copied into result. The field this handle refers to must be a
                 // 32-bit integer for the value to come out whole.
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_AddComponentMenu_Order, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_AddComponentMenu_Order, &result);
                 return result;
             }
         }
@@ -232,9 +232,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_MenuItem_ItemName, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_MenuItem_ItemName, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -252,7 +252,7 @@ namespace Doozy.Engine.Utils
                 int result;
                 // This is the same inline integer copy as the order properties, with no allocation
                 // and no conversion.
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_MenuItem_Priority, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_MenuItem_Priority, &result);
                 return result;
             }
         }
@@ -261,9 +261,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_Manual, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_Manual, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -275,9 +275,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_YouTube, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_OrientationDetector_YouTube, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -293,9 +293,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Playmaker_AddComponentMenu_Path, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Playmaker_AddComponentMenu_Path, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -309,9 +309,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Playmaker_MenuItem_Path, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Playmaker_MenuItem_Path, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -323,9 +323,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_GameObject_Name, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_GameObject_Name, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -337,9 +337,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_AddComponentMenu_MenuName, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_AddComponentMenu_MenuName, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -357,7 +357,7 @@ namespace Doozy.Engine.Utils
             {
                 int result;
                 // The local must be an int so that the copied width matches the 32-bit field.
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_AddComponentMenu_Order, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_AddComponentMenu_Order, &result);
                 return result;
             }
         }
@@ -366,9 +366,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_MenuItem_ItemName, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_MenuItem_ItemName, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -385,7 +385,7 @@ namespace Doozy.Engine.Utils
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_MenuItem_Priority, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_MenuItem_Priority, &result);
                 return result;
             }
         }
@@ -394,9 +394,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_Manual, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_Manual, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -408,9 +408,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_YouTube, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_PlaymakerEventDispatcher_YouTube, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -426,9 +426,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progress_AddComponentMenu_Path, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progress_AddComponentMenu_Path, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -442,9 +442,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progress_MenuItem_Path, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progress_MenuItem_Path, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -456,9 +456,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_GameObject_Name, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_GameObject_Name, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -470,9 +470,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_AddComponentMenu_MenuName, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_AddComponentMenu_MenuName, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -488,7 +488,7 @@ namespace Doozy.Engine.Utils
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_AddComponentMenu_Order, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_AddComponentMenu_Order, &result);
                 return result;
             }
         }
@@ -497,9 +497,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_MenuItem_ItemName, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_MenuItem_ItemName, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -515,7 +515,7 @@ namespace Doozy.Engine.Utils
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_MenuItem_Priority, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_MenuItem_Priority, &result);
                 return result;
             }
         }
@@ -524,9 +524,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_Manual, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_Manual, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -538,9 +538,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_YouTube, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progressor_YouTube, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -556,9 +556,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_GameObject_Name, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_GameObject_Name, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -570,9 +570,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_AddComponentMenu_MenuName, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_AddComponentMenu_MenuName, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -588,7 +588,7 @@ namespace Doozy.Engine.Utils
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_AddComponentMenu_Order, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_AddComponentMenu_Order, &result);
                 return result;
             }
         }
@@ -597,9 +597,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_MenuItem_ItemName, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_MenuItem_ItemName, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -615,7 +615,7 @@ namespace Doozy.Engine.Utils
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_MenuItem_Priority, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_MenuItem_Priority, &result);
                 return result;
             }
         }
@@ -624,9 +624,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_Manual, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_Manual, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -638,9 +638,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_YouTube, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressorGroup_YouTube, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -656,9 +656,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progress_Targets_AddComponentMenu_Path, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progress_Targets_AddComponentMenu_Path, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -670,9 +670,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progress_Targets_MenuItem_Path, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_Progress_Targets_MenuItem_Path, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -687,9 +687,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_GameObject_Name, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_GameObject_Name, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -701,9 +701,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_AddComponentMenu_MenuName, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_AddComponentMenu_MenuName, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -719,7 +719,7 @@ namespace Doozy.Engine.Utils
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_AddComponentMenu_Order, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_AddComponentMenu_Order, &result);
                 return result;
             }
         }
@@ -728,9 +728,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_MenuItem_ItemName, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_MenuItem_ItemName, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -746,7 +746,7 @@ namespace Doozy.Engine.Utils
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_MenuItem_Priority, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_MenuItem_Priority, &result);
                 return result;
             }
         }
@@ -755,9 +755,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_Manual, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_Manual, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
@@ -773,9 +773,9 @@ namespace Doozy.Engine.Utils
         {
             get
             {
-                IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_YouTube, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IntPtr stringPointer;
+                IL2CPP.il2cpp_field_static_get_value(MenuUtils.NativeFieldInfoPtr_ProgressTargetAction_YouTube, &stringPointer);
+                return IL2CPP.Il2CppStringToManaged(stringPointer);
             }
             set
             {
