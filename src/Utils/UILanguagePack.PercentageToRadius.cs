@@ -19,7 +19,7 @@ public partial class UILanguagePack : LanguagePack
             // The offset is asked of the runtime rather than hardcoded, so it follows the native
             // class layout. Casting to byte* makes the addition count bytes: a base of 0x1000 with
             // an offset of 0x18 gives 0x1018.
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PercentageOfScreenZeroToOne));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PercentageOfScreenZeroToOne));
             // The field holds a pointer to a native string object, which is dereferenced here and
             // converted to a managed string. A zero pointer in the field comes back as null, not
             // as an empty string.
@@ -31,12 +31,12 @@ public partial class UILanguagePack : LanguagePack
         {
             // The NotNull conversion rejects a wrapper with no live native object, so no write is
             // attempted at an address computed from zero.
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Store the new string through the IL2CPP write barrier, not with a plain pointer
             // write, so the native garbage collector learns that this object now references the
             // new string. A bare store could let the collector miss that reference and reclaim the
             // string while the pack still points at it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PercentageOfScreenZeroToOne))), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PercentageOfScreenZeroToOne)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -44,9 +44,7 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            // The sum is an address, not a count, so it is kept unchecked; an overflow check from
-            // a checked build setting must not fire on pointer arithmetic.
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PitchSemitones));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PitchSemitones));
             // Each read queries the offset again and converts the native string again. A caller
             // that needs the text many times can hold the returned value, which stays valid after
             // the field is reassigned.
@@ -56,11 +54,11 @@ public partial class UILanguagePack : LanguagePack
         {
             // The object pointer is kept on its own because the write barrier needs both the
             // owning object and the slot inside it, not just the slot address.
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assigning null stores a zero pointer, so a later read returns null. Any other value
             // is converted into a new native string on each assignment, and the string it replaces
             // is left to the collector.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PitchSemitones))), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PitchSemitones)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -68,15 +66,15 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Play));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Play));
             // The returned managed string is immutable. Changing the caption means assigning
             // through the setter, which writes the new text back into the native field.
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Play))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Play)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -84,13 +82,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayAnimationInZeroSeconds));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayAnimationInZeroSeconds));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayAnimationInZeroSeconds))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayAnimationInZeroSeconds)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -98,13 +96,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayMode));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayMode));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayMode))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayMode)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -112,13 +110,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlaySound));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlaySound));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlaySound))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlaySound)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -126,13 +124,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PleaseEnterNewName));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PleaseEnterNewName));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PleaseEnterNewName))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PleaseEnterNewName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -140,13 +138,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PopupName));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PopupName));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PopupName))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PopupName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -154,13 +152,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PopupPrefab));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PopupPrefab));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PopupPrefab))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PopupPrefab)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -168,13 +166,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Portal));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Portal));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Portal))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Portal)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -182,13 +180,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PortalNodeName));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PortalNodeName));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PortalNodeName))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PortalNodeName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -196,13 +194,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefab));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefab));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefab))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefab)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -210,13 +208,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefix));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefix));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefix))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefix)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -224,13 +222,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreserveAspect));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreserveAspect));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreserveAspect))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreserveAspect)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -238,13 +236,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PresetCategory));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PresetCategory));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PresetCategory))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PresetCategory)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -252,13 +250,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PresetName));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PresetName));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PresetName))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PresetName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -266,13 +264,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviewAnimation));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviewAnimation));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviewAnimation))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviewAnimation)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -280,13 +278,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progress));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progress));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progress))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progress)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -294,13 +292,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progressor));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progressor));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progressor))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progressor)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -308,13 +306,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progressors));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progressors));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progressors))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Progressors)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -322,13 +320,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProgressTargets));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProgressTargets));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProgressTargets))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProgressTargets)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -336,13 +334,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PunchBy));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PunchBy));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PunchBy))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PunchBy)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -350,13 +348,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -364,13 +362,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusControlsHeight));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusControlsHeight));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusControlsHeight))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusControlsHeight)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -378,13 +376,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusControlsWidth));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusControlsWidth));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusControlsWidth))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusControlsWidth)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -392,13 +390,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusHeightFactor));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusHeightFactor));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusHeightFactor))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusHeightFactor)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -406,13 +404,13 @@ public partial class UILanguagePack : LanguagePack
     {
         get
         {
-            var ptr = (nint) (unchecked ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusWidthFactor));
+            var ptr = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusWidthFactor));
             return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {
-            var ptr = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) (unchecked ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusWidthFactor))), IL2CPP.ManagedStringToIl2Cpp(value));
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusWidthFactor)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
