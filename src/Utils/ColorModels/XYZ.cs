@@ -82,11 +82,11 @@ public class XYZ : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Factorize_Public_Vector3_0, Pointer, null, out ex);
+		IntPtr boxedVector = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Factorize_Public_Vector3_0, Pointer, null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The native call returns a boxed Vector3; unboxing yields a pointer to its payload, which
 		// is copied out here. A zero pointer from the call is not checked before unboxing.
-		return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
+		return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(boxedVector);
 	}
 
 	static XYZ()
